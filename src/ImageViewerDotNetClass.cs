@@ -585,5 +585,32 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 		[DispId(165)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern short Reset(ResetOptions sResetOption);
+		public virtual extern event _DImageViewerEvents_onClickEventHandler onClick;
+		public virtual extern event _DImageViewerEvents_onDoubleClickEventHandler onDoubleClick;
+		public virtual extern event _DImageViewerEvents_onImageReceivedEventHandler onImageReceived;
+		public virtual extern event _DImageViewerEvents_onConnectResponseReceivedEventHandler onConnectResponseReceived;
+		public virtual extern event _DImageViewerEvents_onConnectionLostEventHandler onConnectionLost;
+		public virtual extern event _DImageViewerEvents_onExportCompletedEventHandler onExportCompleted;
+		public virtual extern event _DImageViewerEvents_onAlarmsReceivedEventHandler onAlarmsReceived;
+		public virtual extern event _DImageViewerEvents_onAviInfoReceivedEventHandler onAviInfoReceived;
+		public virtual extern event _DImageViewerEvents_onMouseControlledPtzCenterEventHandler onMouseControlledPtzCenter;
+		public virtual extern event _DImageViewerEvents_onMouseControlledPtzRectangleEventHandler onMouseControlledPtzRectangle;
+		public virtual extern event _DImageViewerEvents_onScrollWheelEventHandler onScrollWheel;
+		public virtual extern event _DImageViewerEvents_onMiddleButtonClickEventHandler onMiddleButtonClick;
+		public virtual extern event _DImageViewerEvents_onRecordedImageDisplayedEventHandler onRecordedImageDisplayed;
+		public virtual extern event _DImageViewerEvents_onGridMaskChangedEventHandler onGridMaskChanged;
+		public virtual extern event _DImageViewerEvents_onLiveImageDisplayedEventHandler onLiveImageDisplayed;
+		public virtual extern event _DImageViewerEvents_onRightClickEventHandler onRightClick;
+		public virtual extern event _DImageViewerEvents_onLiveInformationStatePackageChangedEventHandler onLiveInformationStatePackageChanged;
+		public virtual extern event _DImageViewerEvents_onPresetListReceivedEventHandler onPresetListReceived;
+		public virtual extern event _DImageViewerEvents_onSetPresetResponseReceivedEventHandler onSetPresetResponseReceived;
+		public virtual extern event _DImageViewerEvents_onExportProgressEventHandler onExportProgress;
+		public virtual extern event _DImageViewerEvents_onKeyUpEventEventHandler onKeyUpEvent;
+		public virtual extern event _DImageViewerEvents_onMulticastStatsEventEventHandler onMulticastStatsEvent;
+		public virtual extern event _DImageViewerEvents_onMouseHoverEventHandler onMouseHover;
+		public virtual extern event _DImageViewerEvents_onMouseLeaveEventHandler onMouseLeave;
+		public virtual extern event _DImageViewerEvents_onMouseMoveEventHandler onMouseMove;
+		public virtual extern event _DImageViewerEvents_onVirtualJoystickMoveEventHandler onVirtualJoystickMove;
+		public virtual extern event _DImageViewerEvents_onClickInHeaderEventHandler onClickInHeader;
 	}
 }
