@@ -78,20 +78,20 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// The string is forwarded exactly as received. A null or empty string reaches the handler
         /// unchanged, because no check is made on it here.
         /// </summary>
-        public void onImageReceived(System.String a)
+        public void onImageReceived(System.String bstrImageMilliseconds)
         {
             if (this.m_onImageReceivedDelegate != null)
             {
-                this.m_onImageReceivedDelegate(a);
+                this.m_onImageReceivedDelegate(bstrImageMilliseconds);
                 return;
             }
         }
 
-        public void onConnectResponseReceived(global::System.Int16 a)
+        public void onConnectResponseReceived(global::System.Int16 bConnectionGranted)
         {
             if (this.m_onConnectResponseReceivedDelegate != null)
             {
-                this.m_onConnectResponseReceivedDelegate(a);
+                this.m_onConnectResponseReceivedDelegate(bConnectionGranted);
                 return;
             }
         }
@@ -105,34 +105,34 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
             }
         }
 
-        public void onExportCompleted(global::System.Int16 a)
+        public void onExportCompleted(global::System.Int16 bSuccess)
         {
             if (this.m_onExportCompletedDelegate != null)
             {
-                this.m_onExportCompletedDelegate(a);
+                this.m_onExportCompletedDelegate(bSuccess);
                 return;
             }
         }
 
-        public void onAlarmsReceived(System.String a)
+        public void onAlarmsReceived(System.String bstrAlarms)
         {
             if (this.m_onAlarmsReceivedDelegate != null)
             {
-                this.m_onAlarmsReceivedDelegate(a);
+                this.m_onAlarmsReceivedDelegate(bstrAlarms);
                 return;
             }
         }
 
         /// <summary>
-        /// The four Int16 values are passed on positionally, a to a through d to d. Reordering
-        /// parameters here or in the delegate type would silently swap values, because they all
-        /// share one type and the compiler cannot catch it.
+        /// The four Int16 values are passed on in the same order. Reordering parameters here or in
+        /// the delegate type would silently swap values, because they all share one type and the
+        /// compiler cannot catch it.
         /// </summary>
-        public void onAviInfoReceived(global::System.Int16 a, global::System.Int16 b, global::System.Int16 c, global::System.Int16 d)
+        public void onAviInfoReceived(global::System.Int16 nFrameRate, global::System.Int16 nWidth, global::System.Int16 nHeight, global::System.Int16 nDepth)
         {
             if (this.m_onAviInfoReceivedDelegate != null)
             {
-                this.m_onAviInfoReceivedDelegate(a, b, c, d);
+                this.m_onAviInfoReceivedDelegate(nFrameRate, nWidth, nHeight, nDepth);
                 return;
             }
         }
@@ -141,11 +141,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// All five values share the Int16 type, so their order is the only thing that ties each
         /// argument to its meaning. Keep it identical to the interface method.
         /// </summary>
-        public void onMouseControlledPtzCenter(global::System.Int16 a, global::System.Int16 b, global::System.Int16 c, global::System.Int16 d, global::System.Int16 e)
+        public void onMouseControlledPtzCenter(global::System.Int16 nRefWidth, global::System.Int16 nRefHeight, global::System.Int16 nCenterX, global::System.Int16 nCenterY, global::System.Int16 nZoom)
         {
             if (this.m_onMouseControlledPtzCenterDelegate != null)
             {
-                this.m_onMouseControlledPtzCenterDelegate(a, b, c, d, e);
+                this.m_onMouseControlledPtzCenterDelegate(nRefWidth, nRefHeight, nCenterX, nCenterY, nZoom);
                 return;
             }
         }
@@ -154,11 +154,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// Six Int16 values are forwarded in order. The same positional rule applies as for
         /// onMouseControlledPtzCenter.
         /// </summary>
-        public void onMouseControlledPtzRectangle(global::System.Int16 a, global::System.Int16 b, global::System.Int16 c, global::System.Int16 d, global::System.Int16 e, global::System.Int16 f)
+        public void onMouseControlledPtzRectangle(global::System.Int16 nRefWidth, global::System.Int16 nRefHeight, global::System.Int16 nLeft, global::System.Int16 nTop, global::System.Int16 nRight, global::System.Int16 nBottom)
         {
             if (this.m_onMouseControlledPtzRectangleDelegate != null)
             {
-                this.m_onMouseControlledPtzRectangleDelegate(a, b, c, d, e, f);
+                this.m_onMouseControlledPtzRectangleDelegate(nRefWidth, nRefHeight, nLeft, nTop, nRight, nBottom);
                 return;
             }
         }
@@ -167,11 +167,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// Eight Int16 values are forwarded in order. Any change to the count or order must be made
         /// in the interface, the delegate type and this method together.
         /// </summary>
-        public void onScrollWheel(global::System.Int16 a, global::System.Int16 b, global::System.Int16 c, global::System.Int16 d, global::System.Int16 e, global::System.Int16 f, global::System.Int16 g, global::System.Int16 h)
+        public void onScrollWheel(global::System.Int16 nScrollValue, global::System.Int16 bCtrlKeyDown, global::System.Int16 bShiftKeyDown, global::System.Int16 bLeftMouseButtonDown, global::System.Int16 bMiddleMouseButtonDown, global::System.Int16 bRightMouseButtonDown, global::System.Int16 nCursorPosX, global::System.Int16 nCursorPosY)
         {
             if (this.m_onScrollWheelDelegate != null)
             {
-                this.m_onScrollWheelDelegate(a, b, c, d, e, f, g, h);
+                this.m_onScrollWheelDelegate(nScrollValue, bCtrlKeyDown, bShiftKeyDown, bLeftMouseButtonDown, bMiddleMouseButtonDown, bRightMouseButtonDown, nCursorPosX, nCursorPosY);
                 return;
             }
         }
@@ -180,11 +180,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// Seven Int16 values are forwarded in order. Any change to the count or order must be made
         /// in the interface, the delegate type and this method together.
         /// </summary>
-        public void onMiddleButtonClick(global::System.Int16 a, global::System.Int16 b, global::System.Int16 c, global::System.Int16 d, global::System.Int16 e, global::System.Int16 f, global::System.Int16 g)
+        public void onMiddleButtonClick(global::System.Int16 bCtrlKeyDown, global::System.Int16 bShiftKeyDown, global::System.Int16 bLeftMouseButtonDown, global::System.Int16 bMiddleMouseButtonDown, global::System.Int16 bRightMouseButtonDown, global::System.Int16 nCursorPosX, global::System.Int16 nCursorPosY)
         {
             if (this.m_onMiddleButtonClickDelegate != null)
             {
-                this.m_onMiddleButtonClickDelegate(a, b, c, d, e, f, g);
+                this.m_onMiddleButtonClickDelegate(bCtrlKeyDown, bShiftKeyDown, bLeftMouseButtonDown, bMiddleMouseButtonDown, bRightMouseButtonDown, nCursorPosX, nCursorPosY);
                 return;
             }
         }
@@ -193,11 +193,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// The three strings are forwarded in order. A null in any position is passed through
         /// unchanged.
         /// </summary>
-        public void onRecordedImageDisplayed(System.String a, System.String b, System.String c)
+        public void onRecordedImageDisplayed(System.String bstrPreviousImageMilliseconds, System.String bstrCurrentImageMilliseconds, System.String bstrNextImageMilliseconds)
         {
             if (this.m_onRecordedImageDisplayedDelegate != null)
             {
-                this.m_onRecordedImageDisplayedDelegate(a, b, c);
+                this.m_onRecordedImageDisplayedDelegate(bstrPreviousImageMilliseconds, bstrCurrentImageMilliseconds, bstrNextImageMilliseconds);
                 return;
             }
         }
@@ -211,11 +211,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
             }
         }
 
-        public void onLiveImageDisplayed(System.String a)
+        public void onLiveImageDisplayed(System.String bstrCurrentImageMilliseconds)
         {
             if (this.m_onLiveImageDisplayedDelegate != null)
             {
-                this.m_onLiveImageDisplayedDelegate(a);
+                this.m_onLiveImageDisplayedDelegate(bstrCurrentImageMilliseconds);
                 return;
             }
         }
@@ -229,11 +229,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
             }
         }
 
-        public void onLiveInformationStatePackageChanged(System.String a)
+        public void onLiveInformationStatePackageChanged(System.String bstrLiveInformationPackage)
         {
             if (this.m_onLiveInformationStatePackageChangedDelegate != null)
             {
-                this.m_onLiveInformationStatePackageChangedDelegate(a);
+                this.m_onLiveInformationStatePackageChangedDelegate(bstrLiveInformationPackage);
                 return;
             }
         }
@@ -242,38 +242,38 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// The Int16 and the string are forwarded as a pair. No check is made that they agree with
         /// each other.
         /// </summary>
-        public void onPresetListReceived(global::System.Int16 a, System.String b)
+        public void onPresetListReceived(global::System.Int16 iResult, System.String sPresetListAsXml)
         {
             if (this.m_onPresetListReceivedDelegate != null)
             {
-                this.m_onPresetListReceivedDelegate(a, b);
+                this.m_onPresetListReceivedDelegate(iResult, sPresetListAsXml);
                 return;
             }
         }
 
-        public void onSetPresetResponseReceived(global::System.Int16 a)
+        public void onSetPresetResponseReceived(global::System.Int16 iResult)
         {
             if (this.m_onSetPresetResponseReceivedDelegate != null)
             {
-                this.m_onSetPresetResponseReceivedDelegate(a);
+                this.m_onSetPresetResponseReceivedDelegate(iResult);
                 return;
             }
         }
 
-        public void onExportProgress(global::System.Int16 a)
+        public void onExportProgress(global::System.Int16 iProcentage)
         {
             if (this.m_onExportProgressDelegate != null)
             {
-                this.m_onExportProgressDelegate(a);
+                this.m_onExportProgressDelegate(iProcentage);
                 return;
             }
         }
 
-        public void onKeyUpEvent(global::System.Int16 a, global::System.Int16 b, global::System.Int16 c)
+        public void onKeyUpEvent(global::System.Int16 nChar, global::System.Int16 nRepCnt, global::System.Int16 nFlags)
         {
             if (this.m_onKeyUpEventDelegate != null)
             {
-                this.m_onKeyUpEventDelegate(a, b, c);
+                this.m_onKeyUpEventDelegate(nChar, nRepCnt, nFlags);
                 return;
             }
         }
@@ -282,11 +282,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// Unlike most events here, these arguments are Int32. The delegate type must match that
         /// width, or the assignment will not compile.
         /// </summary>
-        public void onMulticastStatsEvent(System.Int32 a, System.Int32 b)
+        public void onMulticastStatsEvent(System.Int32 good_frames, System.Int32 bad_frames)
         {
             if (this.m_onMulticastStatsEventDelegate != null)
             {
-                this.m_onMulticastStatsEventDelegate(a, b);
+                this.m_onMulticastStatsEventDelegate(good_frames, bad_frames);
                 return;
             }
         }
@@ -322,11 +322,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// The two doubles and the Int16 are forwarded unchanged. No range check or rounding is
         /// applied here.
         /// </summary>
-        public void onVirtualJoystickMove(System.Double a, System.Double b, global::System.Int16 c)
+        public void onVirtualJoystickMove(System.Double xCoordinate, System.Double yCoordinate, global::System.Int16 bRunning)
         {
             if (this.m_onVirtualJoystickMoveDelegate != null)
             {
-                this.m_onVirtualJoystickMoveDelegate(a, b, c);
+                this.m_onVirtualJoystickMoveDelegate(xCoordinate, yCoordinate, bRunning);
                 return;
             }
         }
