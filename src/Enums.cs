@@ -11,21 +11,21 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
     public enum OverlayPositionHorizontal
     {
         /// <summary>
-        /// Runs 310 to 313 (0x137 is 311), apart from the vertical 300 to 303.
+        /// Runs 310 to 313, apart from the vertical 300 to 303.
         /// </summary>
         left = 310,
-        right = 0x137,
-        centerHorizontal = 0x138,
-        notSpecifiedHorizontal = 0x139
+        right = 311,
+        centerHorizontal = 312,
+        notSpecifiedHorizontal = 313
     }
 
     [Guid("A53A05B0-7244-11DF-93F2-0800200C9A66")]
     public enum OverlayPositionVertical
     {
         top = 300,
-        bottom = 0x12d,
-        centerVertical = 0x12e,
-        notSpecifiedVertical = 0x12f
+        bottom = 301,
+        centerVertical = 302,
+        notSpecifiedVertical = 303
     }
 
     [Guid("4E803D49-2EB8-450A-BD00-DC8336D1E6B5")]
@@ -44,12 +44,12 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         ConnectionRefused = 12,
         ConnectionLost = 13,
         InternalError = 14,
-        NoImagesInDatabase = 0x10,
-        RunningOutOfDiskSpace = 0x16,
-        CameraConnectionLost = 0x17,
-        DatabaseFailed = 0x18,
-        LiveFeedStoppedCausedByNoMotion = 0x19,
-        ImmerVisionEnabledButFailedToInitialize = 0x20
+        NoImagesInDatabase = 16,
+        RunningOutOfDiskSpace = 22,
+        CameraConnectionLost = 23,
+        DatabaseFailed = 24,
+        LiveFeedStoppedCausedByNoMotion = 25,
+        ImmerVisionEnabledButFailedToInitialize = 32
     }
 
     [Guid("B53CEDD6-AA2E-4B26-AA3A-9E2BA1D14C67")]
