@@ -31,16 +31,13 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
         /// </summary>
         private void Init()
         {
+            // FindConnectionPoint takes the interface identifier by ref; this Guid is that
+            // identifier, the Guid of the events interface.
+            System.Guid g = typeof(global::VideoOS.RemoteViewer.ImageViewerActiveXDotNet._DImageViewerEvents).GUID;
+
             // If the container has no connection point for this identifier, FindConnectionPoint
             // throws. m_ConnectionPoint then stays null, so the next add tries the lookup again.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-
-            // FindConnectionPoint takes the interface identifier by ref; this Guid is that
-            // identifier, built with the byte-array constructor.
-            System.Guid g = new System.Guid(new byte[] { 181, 87, 116, 151, 60, 15, 134, 77, 171, 72, 24, 22, 200, 55, 69, 19 });
-
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out m_ConnectionPoint);
             // A new list every time. Init only runs while no connection point is held, so this
             // never drops a sink that is still advised.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
