@@ -63,14 +63,11 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
                 // already has subscribers. Nothing is shared between subscriptions.
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
                 // Advise runs before the sink is stored, so if it throws, the sink is never added
-                // and the list holds only advised sinks.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                // and the list holds only advised sinks. The cookie stays with the sink because
+                // the matching remove needs it for Unadvise.
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                // The cookie stays with the sink because the matching remove needs it for
-                // Unadvise.
-                sinkHelper.m_dwCookie = cookie;
                 // Only this event's delegate field is set. The sink's other delegate fields stay
                 // null, and the remove methods rely on that when they match.
                 sinkHelper.m_onClickDelegate = handler;
@@ -155,10 +152,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onDoubleClickDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -213,10 +208,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onImageReceivedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -271,10 +264,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onConnectResponseReceivedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -329,10 +320,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onConnectionLostDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -387,10 +376,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onExportCompletedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -445,10 +432,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onAlarmsReceivedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -503,10 +488,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onAviInfoReceivedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -561,10 +544,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onMouseControlledPtzCenterDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -619,10 +600,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onMouseControlledPtzRectangleDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -677,10 +656,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onScrollWheelDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -735,10 +712,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onMiddleButtonClickDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -793,10 +768,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onRecordedImageDisplayedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -851,10 +824,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onGridMaskChangedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -909,10 +880,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onLiveImageDisplayedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -967,10 +936,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onRightClickDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1025,10 +992,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onLiveInformationStatePackageChangedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1083,10 +1048,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onPresetListReceivedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1141,10 +1104,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onSetPresetResponseReceivedDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1199,10 +1160,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onExportProgressDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1257,10 +1216,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onKeyUpEventDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1315,10 +1272,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onMulticastStatsEventDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1373,10 +1328,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onMouseHoverDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1431,10 +1384,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onMouseLeaveDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1489,10 +1440,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onMouseMoveDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1547,10 +1496,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onVirtualJoystickMoveDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -1605,10 +1552,8 @@ namespace VideoOS.RemoteViewer.ImageViewerActiveXDotNet
 
                 _DImageViewerEvents_SinkHelper sinkHelper = new _DImageViewerEvents_SinkHelper();
 
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_onClickInHeaderDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
